@@ -18,6 +18,10 @@ public class Program {
   var car = new CarScript();
   var parallax = new ParallaxManager { layer2 = new(), layer3 = new(), layer4 = new(), layer5 = new(), layer6 = new() };
   parallax.SendMessage("Start");
+  parallax.car = null;
+  car = new CarScript();
+  car.transform.position = new Vector3(-2, -1, 0);
+  parallax.SendMessage("Update");
   car.transform.position += new Vector3(1.6f, 0.8f, 0);
   parallax.SendMessage("Update");
   Console.WriteLine("layer2 at " + parallax.layer2.position);

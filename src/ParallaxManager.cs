@@ -23,6 +23,8 @@ public class ParallaxManager : MonoBehaviour {
   if (car == null) {
    if (FindObjectOfType<CarScript>()) {
     car = FindObjectOfType<CarScript>().transform;
+    lastPositionX = car.position.x;
+    lastPositionY = car.position.y;
    }
    return;
   }
