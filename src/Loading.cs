@@ -12,7 +12,7 @@ public class Loading : MonoBehaviour {
 
  void OnEnable() {
 
-  //2. Start loading game scene
+  // Start loading game scene
   Time.timeScale = 1;
   // Resets timeScale first so the delay in StartGame runs even if the game was paused.
   StartCoroutine(StartGame());
@@ -27,7 +27,7 @@ public class Loading : MonoBehaviour {
  }
 
  void Update() {
-  //4. Fill loading bar while scene loads
+  // Fill loading bar while scene loads
   if (async != null && !async.isDone && loadingBar != null) {
    // Progress stops near 0.9 until the scene activates, so the bar never fills completely.
    loadingBar.fillAmount = async.progress;
